@@ -79,8 +79,9 @@ namespace Cipher_Exe_Testing
 
         private void loginbutton_Click_1(object sender, EventArgs e)
         {
-            // Saved before the check, so a wrong entry also becomes the prefilled text next time.
-            Properties.Settings.Default.password = loginpassword.Text;
+            // Saved before the check, so a wrong entry becomes the prefilled text next time; the
+            // right one is not kept, so the next person to start the program must type it.
+            Properties.Settings.Default.password = loginpassword.Text == "<ACCESS_PASSWORD>" ? "" : loginpassword.Text;
             Properties.Settings.Default.Save();
             if (loginpassword.Text == "<ACCESS_PASSWORD>")
             {
@@ -271,7 +272,7 @@ namespace Cipher_Exe_Testing
         {
             if (alwaysontopcheck.Checked)
             {
-                Opacity = 1;
+                Opacity = opacitybarvalue;
             }
         }
         

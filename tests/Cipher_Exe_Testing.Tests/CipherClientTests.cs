@@ -134,7 +134,7 @@ namespace Cipher_Exe_Testing.Tests
             Properties.Settings.Default.Reload();
             using (var form = Open())
             {
-                Assert.Equal("<ACCESS_PASSWORD>", Find<TextBox>(form, "loginpassword").Text);
+                Assert.Equal("", Find<TextBox>(form, "loginpassword").Text);
             }
         }
 
@@ -227,7 +227,7 @@ namespace Cipher_Exe_Testing.Tests
         }
 
         [Fact]
-        public void PointerLeaving_RestoresFullOpacityOnlyWhenAlwaysOnTop_AndEnteringRestoresItAtOnce()
+        public void PointerLeaving_RestoresTheChosenOpacityOnlyWhenAlwaysOnTop_AndEnteringGivesFullOpacityAtOnce()
         {
             using (var form = OpenSettings())
             {
@@ -238,11 +238,9 @@ namespace Cipher_Exe_Testing.Tests
                 Raise(form, "OnMouseEnter", EventArgs.Empty);
                 Assert.Equal(1, form.Opacity);
 
-                Click(form, "setopacbutton");
                 Find<CheckBox>(form, "alwaysontopcheck").Checked = true;
                 Raise(form, "OnMouseLeave", EventArgs.Empty);
-                Assert.Equal(0.45, form.Opacity, 2);
-                Assert.True(Pump(() => form.Opacity == 1, 2000));
+                Assert.True(Pump(() => Math.Round(form.Opacity, 2) == 0.45, 2000));
             }
         }
 
