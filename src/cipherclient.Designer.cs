@@ -152,7 +152,7 @@ namespace Cipher_Exe_Testing
             this.browsefiles.TabIndex = 11;
             this.browsefiles.Text = "Browse";
             this.browsefiles.UseVisualStyleBackColor = false;
-            this.browsefiles.Click += new System.EventHandler(this.button1_Click);
+            this.browsefiles.Click += new System.EventHandler(this.browsefiles_Click);
             // 
             // hidetaskbarcheck
             // 
@@ -164,7 +164,7 @@ namespace Cipher_Exe_Testing
             this.hidetaskbarcheck.TabIndex = 10;
             this.hidetaskbarcheck.Text = "Hide in Taskbar (Only works with always on top)";
             this.hidetaskbarcheck.UseVisualStyleBackColor = true;
-            this.hidetaskbarcheck.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged_2);
+            this.hidetaskbarcheck.CheckedChanged += new System.EventHandler(this.hidetaskbarcheck_CheckedChanged);
             // 
             // alwaysontopcheck
             // 
@@ -176,7 +176,7 @@ namespace Cipher_Exe_Testing
             this.alwaysontopcheck.TabIndex = 9;
             this.alwaysontopcheck.Text = "Always on Top";
             this.alwaysontopcheck.UseVisualStyleBackColor = true;
-            this.alwaysontopcheck.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged_1);
+            this.alwaysontopcheck.CheckedChanged += new System.EventHandler(this.alwaysontopcheck_CheckedChanged);
             // 
             // setopacbutton
             // 
@@ -210,7 +210,7 @@ namespace Cipher_Exe_Testing
             this.opacitybar.Size = new System.Drawing.Size(183, 45);
             this.opacitybar.TabIndex = 7;
             this.opacitybar.Value = 1;
-            this.opacitybar.Scroll += new System.EventHandler(this.trackBar1_Scroll);
+            this.opacitybar.Scroll += new System.EventHandler(this.opacitybar_Scroll);
             // 
             // loginbutton
             // 

@@ -172,7 +172,7 @@ namespace Cipher_Exe_Testing
 
         }
 
-        private void trackBar1_Scroll(object sender, EventArgs e)
+        private void opacitybar_Scroll(object sender, EventArgs e)
         {
         }
 
@@ -197,7 +197,7 @@ namespace Cipher_Exe_Testing
             WindowState = FormWindowState.Minimized;
         }
 
-        private void checkBox1_CheckedChanged_1(object sender, EventArgs e)
+        private void alwaysontopcheck_CheckedChanged(object sender, EventArgs e)
         {
             if (alwaysontopcheck.Checked)
             {
@@ -217,7 +217,7 @@ namespace Cipher_Exe_Testing
             }
         }
 
-        private void checkBox1_CheckedChanged_2(object sender, EventArgs e)
+        private void hidetaskbarcheck_CheckedChanged(object sender, EventArgs e)
         {
             if (hidetaskbarcheck.Checked)
             {
@@ -250,7 +250,7 @@ namespace Cipher_Exe_Testing
             Process.Start("https://community.example/invite");
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void browsefiles_Click(object sender, EventArgs e)
         {
             OpenFileDialog openFileDialog = new OpenFileDialog();
             openFileDialog.Filter = "Bat Files (*.bat)|*.bat";
