@@ -40,11 +40,11 @@ namespace Cipher_Exe_Testing
             this.hidetaskbarcheck = new System.Windows.Forms.CheckBox();
             this.alwaysontopcheck = new System.Windows.Forms.CheckBox();
             this.setopacbutton = new System.Windows.Forms.Button();
-            this.label1 = new System.Windows.Forms.Label();
+            this.opacitylabel = new System.Windows.Forms.Label();
             this.opacitybar = new System.Windows.Forms.TrackBar();
             this.loginbutton = new System.Windows.Forms.Button();
             this.loginpassword = new System.Windows.Forms.TextBox();
-            this.t = new System.Windows.Forms.Timer(this.components);
+            this.colortimer = new System.Windows.Forms.Timer(this.components);
             this.clickout = new System.Windows.Forms.Timer(this.components);
             this.minimizebutton = new System.Windows.Forms.Button();
             this.exitbutton = new System.Windows.Forms.Button();
@@ -101,7 +101,7 @@ namespace Cipher_Exe_Testing
             this.settingsbox.Controls.Add(this.hidetaskbarcheck);
             this.settingsbox.Controls.Add(this.alwaysontopcheck);
             this.settingsbox.Controls.Add(this.setopacbutton);
-            this.settingsbox.Controls.Add(this.label1);
+            this.settingsbox.Controls.Add(this.opacitylabel);
             this.settingsbox.Controls.Add(this.opacitybar);
             this.settingsbox.Controls.Add(this.cipherinstalllocation);
             this.settingsbox.Location = new System.Drawing.Point(12, 94);
@@ -191,15 +191,15 @@ namespace Cipher_Exe_Testing
             this.setopacbutton.UseVisualStyleBackColor = true;
             this.setopacbutton.Click += new System.EventHandler(this.setopacbutton_Click);
             // 
-            // label1
+            // opacitylabel
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Comic Sans MS", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(6, 47);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(103, 35);
-            this.label1.TabIndex = 8;
-            this.label1.Text = "Opacity";
+            this.opacitylabel.AutoSize = true;
+            this.opacitylabel.Font = new System.Drawing.Font("Comic Sans MS", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.opacitylabel.Location = new System.Drawing.Point(6, 47);
+            this.opacitylabel.Name = "opacitylabel";
+            this.opacitylabel.Size = new System.Drawing.Size(103, 35);
+            this.opacitylabel.TabIndex = 8;
+            this.opacitylabel.Text = "Opacity";
             // 
             // opacitybar
             // 
@@ -236,11 +236,11 @@ namespace Cipher_Exe_Testing
             this.loginpassword.Text = "Password";
             this.loginpassword.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
-            // t
+            // colortimer
             // 
-            this.t.Enabled = true;
-            this.t.Interval = 1;
-            this.t.Tick += new System.EventHandler(this.t_Tick_1);
+            this.colortimer.Enabled = true;
+            this.colortimer.Interval = 1;
+            this.colortimer.Tick += new System.EventHandler(this.colortimer_Tick);
             // 
             // clickout
             // 
@@ -333,8 +333,8 @@ namespace Cipher_Exe_Testing
         private System.Windows.Forms.GroupBox settingsbox;
         private System.Windows.Forms.Button loginbutton;
         private System.Windows.Forms.TextBox loginpassword;
-        private System.Windows.Forms.Timer t;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Timer colortimer;
+        private System.Windows.Forms.Label opacitylabel;
         private System.Windows.Forms.TrackBar opacitybar;
         private System.Windows.Forms.Button setopacbutton;
         private System.Windows.Forms.CheckBox alwaysontopcheck;

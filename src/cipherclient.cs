@@ -106,7 +106,7 @@ namespace Cipher_Exe_Testing
         /// Blue starts at 0 and rises first; red starts at 170 and reaches 255 after 85 ticks.
         /// </summary>
         int b = 0;
-        private void t_Tick_1(object sender, EventArgs e)
+        private void colortimer_Tick(object sender, EventArgs e)
         {
             // Captured before stepping, so each tick paints the previous tick's values.
             Color c = Color.FromArgb(r, g, b);
